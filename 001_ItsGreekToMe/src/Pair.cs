@@ -1,0 +1,17 @@
+namespace ItsGreekToMe
+{
+    /// <summary>
+    /// A mutable pair of values. Callers may set First and Second after construction.
+    /// </summary>
+    public class Pair<T, U>
+    {
+        public Pair() { }
+        public Pair(T first, U second)
+        {
+            this.First = first;
+            this.Second = second;
+        }
+        public T First { get; set; }
+        public U Second { get; set; }
+    };
+}
