@@ -1,5 +1,7 @@
 using System;
 using System.Windows.Forms;
+using ItsGreekToMe;
+using ItsGreekToMe.Options;
 
 namespace ItsGreekToMeGui
 {
@@ -14,9 +16,20 @@ namespace ItsGreekToMeGui
 
 
 
+        public VerbParadigmOptions VerbOptions { get; private set; }
+
+        public NounParadigmOptions NounOptions { get; private set; }
+
+        public ParticpleParadigmOptions ParticipleOptions { get; private set; }
+
         private void btnOk_Click(object sender, EventArgs e)
         {
-
+            VerbOptions = new VerbParadigmOptions(chkPresent.Checked, chkAorist.Checked, chkPerfect.Checked, chkImperfect.Checked,
+                chkFuture.Checked, chkActive.Checked, chkPassive.Checked, chkMiddle.Checked, chkSubjunctive.Checked,
+                chkDeponent.Checked, chkImperative.Checked, chkMI.Checked, chkIndicative.Checked, chkInfinitive.Checked,
+                chkSecondAorist.Checked, chkSecondPerfect.Checked);
+            NounOptions = new NounParadigmOptions(chkFirstDeclension.Checked, chkSecondDeclension.Checked, chkThirdDeclension.Checked);
+            ParticipleOptions = new ParticpleParadigmOptions(chkActiveParticiple.Checked, chkPassiveParticiple.Checked, chkMiddleParticiple.Checked);
         }
 
         private void Settings_Load(object sender, EventArgs e)
