@@ -139,11 +139,11 @@ namespace ItsGreekToMe
         }
 
         /// <summary>
-        /// This method reads the shared context field, so it only works while a public method's
-        /// context is open or after one has been created lazily.
+        /// Creates the shared context when none exists, as the other getters do.
         /// </summary>
         public IEnumerable<InfinitiveParsing> GetInfinitiveParsing(VerbParadigmOptions options)
         {
+            if (data == null) data = new GreekVocab(Properties.Settings.Default.ConnectionString);
             var infinitives = new List<InfinitiveParsing>();
             var words = new List<InfinitiveParsing>();
 
