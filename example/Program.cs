@@ -19,7 +19,6 @@ namespace Example
                 Console.WriteLine(word);
             }
 
-            // GetVocabWords disposes the context that the other getters share, so they get a new FlashCard.
             var flashCard = new FlashCard();
             foreach (var verb in flashCard.GetVerbParadigms(new VerbParadigmOptions { IsPresent = true }))
             {

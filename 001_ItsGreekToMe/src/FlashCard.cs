@@ -25,6 +25,7 @@ namespace ItsGreekToMe
             // The context is stored in the shared field because the private helpers read it from
             // there. It is disposed when this block ends, so every query below is turned into a
             // list before returning.
+            if (data != null) data.Dispose();
             using (data = new GreekVocab(Properties.Settings.Default.ConnectionString))
             {
                 // An empty chapter range is rejected outright rather than read as "all chapters".
@@ -70,6 +71,7 @@ namespace ItsGreekToMe
                                                             ParticpleParadigmOptions participleOptions,
                                                             bool testing)
         {
+            if (data != null) data.Dispose();
             using (data = new GreekVocab(Properties.Settings.Default.ConnectionString))
             {
                 List<IParadigmOutput> words = new List<IParadigmOutput>();
@@ -98,6 +100,7 @@ namespace ItsGreekToMe
 
         public IEnumerable<IParsingOutput> GetParsing(VerbParadigmOptions verbOptions, NounParadigmOptions nounOptions, ParticpleParadigmOptions participleOptions)
         {
+            if (data != null) data.Dispose();
             using (data = new GreekVocab(Properties.Settings.Default.ConnectionString))
             {
                 var words = new List<IParsingOutput>();
@@ -139,11 +142,12 @@ namespace ItsGreekToMe
         }
 
         /// <summary>
-        /// Creates the shared context when none exists, as the other getters do.
+        /// Creates the shared context when none exists or the last one was disposed, as the other
+        /// getters do.
         /// </summary>
         public IEnumerable<InfinitiveParsing> GetInfinitiveParsing(VerbParadigmOptions options)
         {
-            if (data == null) data = new GreekVocab(Properties.Settings.Default.ConnectionString);
+            if (data == null || data.IsDisposed) data = new GreekVocab(Properties.Settings.Default.ConnectionString);
             var infinitives = new List<InfinitiveParsing>();
             var words = new List<InfinitiveParsing>();
 
@@ -187,9 +191,10 @@ namespace ItsGreekToMe
             // Null options are rejected before any database work.
             if (options == null) throw new NullReferenceException();
             if(options.IgnoreVerbs) return new List<VerbParadigms>().AsEnumerable();
-            // Creates a context only if none exists, so this method also works outside the using
-            // blocks above. A context created here is never disposed by this method.
-            if (data == null) data = new GreekVocab(Properties.Settings.Default.ConnectionString);
+            // Creates a context only if none exists or the last one was disposed, so this method also
+            // works outside and after the using blocks above. A context created here is never
+            // disposed by this method.
+            if (data == null || data.IsDisposed) data = new GreekVocab(Properties.Settings.Default.ConnectionString);
 
             var tQuery = data.VerbParadigms;
             var words = (from p in tQuery select p).ToList();
@@ -206,8 +211,9 @@ namespace ItsGreekToMe
 
         public IEnumerable<InfinitiveParadigm> GetInfinitiveParadigm(VerbParadigmOptions options)
         {
-            // Creates the context only when none exists, as the other paradigm getters do.
-            if (data == null) data = new GreekVocab(Properties.Settings.Default.ConnectionString);
+            // Creates the context only when none exists or the last one was disposed, as the other
+            // paradigm getters do.
+            if (data == null || data.IsDisposed) data = new GreekVocab(Properties.Settings.Default.ConnectionString);
             var infinitives = new List<InfinitiveParadigm>();
             var words = new List<InfinitiveParadigm>();
             
@@ -240,7 +246,7 @@ namespace ItsGreekToMe
         {
             // Returns an empty result before opening any connection when nouns are ignored.
             if(o.IgnoreNouns) return new List<NounDeclensions>().AsEnumerable();
-            if (data == null) data = new GreekVocab(Properties.Settings.Default.ConnectionString);
+            if (data == null || data.IsDisposed) data = new GreekVocab(Properties.Settings.Default.ConnectionString);
             var tQuery = data.NounDeclensions;
             var declensions = (from n in tQuery select n).ToList();
             var words = new List<NounDeclensions>();
@@ -267,7 +273,7 @@ namespace ItsGreekToMe
         public IEnumerable<ParticipleParadigm> GetParticiples(ParticpleParadigmOptions part)
         {
             if (part.IgnoreParticiples) return new List<ParticipleParadigm>().AsEnumerable();
-            if (data == null) data = new GreekVocab(Properties.Settings.Default.ConnectionString);
+            if (data == null || data.IsDisposed) data = new GreekVocab(Properties.Settings.Default.ConnectionString);
             var tQuery = data.ParticipleParadigm;
             var particples = (from p in tQuery select p).ToList();
             var words = new List<ParticipleParadigm>();

@@ -13,6 +13,16 @@ namespace ItsGreekToMe {
 		/// </summary>
 		private static System.Data.Linq.Mapping.MappingSource mappingSource = new AttributeMappingSource();
 		
+		/// <summary>
+		/// Set once Dispose has run; a disposed context can no longer query.
+		/// </summary>
+		public bool IsDisposed { get; private set; }
+		
+		protected override void Dispose(bool disposing) {
+			IsDisposed = true;
+			base.Dispose(disposing);
+		}
+		
 		public GreekVocab(string connection) : 
 				base(connection, mappingSource) {
 		}

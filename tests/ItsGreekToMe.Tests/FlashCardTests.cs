@@ -100,6 +100,10 @@ namespace ItsGreekToMe.Tests
             Assert.Equal(new[] { 5, 7 }, NewFlashCard().GetVerbParadigms(options).Select(v => v.Index));
 
             Assert.Throws<NullReferenceException>(() => NewFlashCard().GetVerbParadigms(null));
+
+            var flashCard = NewFlashCard();
+            flashCard.GetAllParadigms(null, null, null, false);
+            Assert.Equal(new[] { 5, 7 }, flashCard.GetVerbParadigms(options).Select(v => v.Index));
         }
 
         [Fact]
@@ -113,11 +117,15 @@ namespace ItsGreekToMe.Tests
         }
 
         [Fact]
-        public void GetInfinitiveParsingWorksOnANewFlashCard()
+        public void GetInfinitiveParsingWorksOnANewFlashCardAndAfterAnotherCall()
         {
             var parsing = NewFlashCard().GetInfinitiveParsing(new VerbParadigmOptions { IsAorist = true, IsInfinitive = true });
 
             Assert.Equal(new[] { "λῦσαι" }, parsing.Select(p => p.Word));
+
+            var flashCard = NewFlashCard();
+            flashCard.GetParsing(null, null, null);
+            Assert.Equal(new[] { "λῦσαι" }, flashCard.GetInfinitiveParsing(new VerbParadigmOptions { IsAorist = true, IsInfinitive = true }).Select(p => p.Word));
         }
 
         [Fact]
