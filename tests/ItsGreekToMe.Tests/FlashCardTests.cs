@@ -9,7 +9,7 @@ using Xunit;
 namespace ItsGreekToMe.Tests
 {
     /// <summary>
-    /// Every test reads its own copy of 001_ItsGreekToMe/data/GreekVocab.sql in a temporary folder.
+    /// Every test reads its own copy of ItsGreekToMe/data/GreekVocab.sql in a temporary folder.
     /// The tests stay in this one class so that they run one at a time: DataDirectory is shared.
     /// </summary>
     public class FlashCardTests

@@ -1,6 +1,6 @@
 -- The GreekVocab database as SQLite: one table per entity class of GreekVocab, with the columns of
 -- its Column attributes. Make it with:
---   mkdir -p ~/.config/"CalmeLio Labs" && sqlite3 ~/.config/"CalmeLio Labs"/GreekVocab.sdf < 001_ItsGreekToMe/data/GreekVocab.sql
+--   mkdir -p ~/.config/"CalmeLio Labs" && sqlite3 ~/.config/"CalmeLio Labs"/GreekVocab.sdf < ItsGreekToMe/data/GreekVocab.sql
 
 CREATE TABLE VocabWords ([Index] INT NOT NULL PRIMARY KEY, EnglishWord NVARCHAR(100) NOT NULL,
     GreekGloss NVARCHAR(50) NOT NULL, Chapter INT NOT NULL, WordType INT NOT NULL);
