@@ -411,7 +411,7 @@ namespace ItsGreekToMeGui
             this.MinimizeBox = false;
             this.Name = "Options";
             this.Text = "Options";
-            this.Load += new System.EventHandler(this.Settings_Load);
+            this.Load += new System.EventHandler(this.Options_Load);
             this.grpNouns.ResumeLayout(false);
             this.grpNouns.PerformLayout();
             this.grpVerbParadigms.ResumeLayout(false);

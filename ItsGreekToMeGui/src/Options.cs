@@ -32,7 +32,7 @@ namespace ItsGreekToMeGui
             ParticipleOptions = new ParticpleParadigmOptions(chkActiveParticiple.Checked, chkPassiveParticiple.Checked, chkMiddleParticiple.Checked);
         }
 
-        private void Settings_Load(object sender, EventArgs e)
+        private void Options_Load(object sender, EventArgs e)
         {
             chkFirstDeclension.Checked = true;
             chkSecondDeclension.Checked = true;
