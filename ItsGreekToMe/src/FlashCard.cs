@@ -399,57 +399,57 @@ namespace ItsGreekToMe
         /// </summary>
         private IList<VerbParadigms> GetMoodList(VerbParadigmOptions options, IEnumerable<VerbParadigms> voice)
         {
-            List<VerbParadigms> lP = new List<VerbParadigms>();
+            List<VerbParadigms> moodList = new List<VerbParadigms>();
 
             if (options.IsIndicative)
             {
-                lP.AddRange(from p in voice where p.Mood == "Ind" select p);
+                moodList.AddRange(from p in voice where p.Mood == "Ind" select p);
             }
             if (options.IsSubjunctive)
             {
-                lP.AddRange(from p in voice where p.Mood == "S" select p);
+                moodList.AddRange(from p in voice where p.Mood == "S" select p);
             }
             if (options.IsImperative)
             {
-                lP.AddRange(from p in voice where p.Mood == "Imp" select p);
+                moodList.AddRange(from p in voice where p.Mood == "Imp" select p);
             }
             // The Mi option is matched as a mood value in this data, not as a voice or tense.
             if (options.IsMi)
             {
-                lP.AddRange(from p in voice where p.Mood == "MI" select p);
+                moodList.AddRange(from p in voice where p.Mood == "MI" select p);
             }
             if (!options.IsMoodSpecified())
             {
-                lP.AddRange(voice);
+                moodList.AddRange(voice);
             }
-            return lP;
+            return moodList;
         }
 
         private IList<VerbParadigms> GetVoiceList(VerbParadigmOptions options, IEnumerable<VerbParadigms> tense)
         {
-            List<VerbParadigms> lV = new List<VerbParadigms>();
+            List<VerbParadigms> voiceList = new List<VerbParadigms>();
 
             if (options.IsActive)
             {
-                lV.AddRange(from p in tense where p.Voice == "A" select p);
+                voiceList.AddRange(from p in tense where p.Voice == "A" select p);
             }
 
             if (options.IsPassive)
             {
-                lV.AddRange(from p in tense where p.Voice == "P" select p);
+                voiceList.AddRange(from p in tense where p.Voice == "P" select p);
             }
 
             if (options.IsDeponent)
             {
-                lV.AddRange(from p in tense where p.Voice == "D" select p);
+                voiceList.AddRange(from p in tense where p.Voice == "D" select p);
             }
 
             if (options.IsMiddle)
             {
-                lV.AddRange(from p in tense where p.Voice == "M" select p);
+                voiceList.AddRange(from p in tense where p.Voice == "M" select p);
             }
-            if (!options.IsVoiceSpecified()) lV.AddRange(tense);
-            return lV;
+            if (!options.IsVoiceSpecified()) voiceList.AddRange(tense);
+            return voiceList;
         }
 
         /// <summary>
@@ -458,44 +458,44 @@ namespace ItsGreekToMe
         /// </summary>
         private IList<VerbParadigms> GetTenseList(VerbParadigmOptions options, IEnumerable<VerbParadigms> paradigm)
         {
-            List<VerbParadigms> lV = new List<VerbParadigms>();
+            List<VerbParadigms> tenseList = new List<VerbParadigms>();
 
             if (options.IsPresent)
             {
-                lV.AddRange(from p in paradigm where p.Tense == "P" select p);
+                tenseList.AddRange(from p in paradigm where p.Tense == "P" select p);
             }
 
             if (options.IsAorist)
             {
-                lV.AddRange(from p in paradigm where p.Tense == "A" select p);
+                tenseList.AddRange(from p in paradigm where p.Tense == "A" select p);
             }
 
             if (options.IsSecondAorist)
             {
-                lV.AddRange(from p in paradigm where p.Tense == "A2" select p);
+                tenseList.AddRange(from p in paradigm where p.Tense == "A2" select p);
             }
 
             if (options.IsFuture)
             {
-                lV.AddRange(from p in paradigm where p.Tense == "F" select p);
+                tenseList.AddRange(from p in paradigm where p.Tense == "F" select p);
             }
 
             if (options.IsImperfect)
             {
-                lV.AddRange(from p in paradigm where p.Tense == "I" select p);
+                tenseList.AddRange(from p in paradigm where p.Tense == "I" select p);
             }
 
             if (options.IsPerfect)
             {
-                lV.AddRange(from p in paradigm where p.Tense == "Pf" select p);
+                tenseList.AddRange(from p in paradigm where p.Tense == "Pf" select p);
             }
 
             if (options.IsSecondPerfect)
             {
-                lV.AddRange(from p in paradigm where p.Tense == "P2" select p);
+                tenseList.AddRange(from p in paradigm where p.Tense == "P2" select p);
             }
-            if (!options.IsTenseSpecified()) lV.AddRange(paradigm);
-            return lV;
+            if (!options.IsTenseSpecified()) tenseList.AddRange(paradigm);
+            return tenseList;
         }
 
         /// <summary>
