@@ -129,8 +129,7 @@ namespace ItsGreekToMe
         /// </summary>
         private List<ParticipleParsing> GetParticipleParsings(ParticpleParadigmOptions participleOptions)
         {
-            var tQuery = data.ParticipleParsing;
-            var partWords = (from p in tQuery select p).ToList();
+            var partWords = data.ParticipleParsing.ToList();
             var myWords = new List<ParticipleParsing>();
             // Each selected voice adds its matching rows. If no voice is selected, every row is
             // added instead.
@@ -155,8 +154,7 @@ namespace ItsGreekToMe
             // are set.
             if (options.IsInfinitive)
             {
-                var tQuery = data.InfinitiveParsing;
-                infinitives = (from i in tQuery select i).ToList();
+                infinitives = data.InfinitiveParsing.ToList();
                 if (options.IsPresent)
                 {
                     words.AddRange(from p in infinitives
@@ -196,17 +194,14 @@ namespace ItsGreekToMe
             // disposed by this method.
             if (data == null || data.IsDisposed) data = new GreekVocab(Properties.Settings.Default.ConnectionString);
 
-            var tQuery = data.VerbParadigms;
-            var words = (from p in tQuery select p).ToList();
+            var words = data.VerbParadigms.ToList();
 
             // The filters narrow in sequence: tense, then voice, then mood. Each stage passes all
             // rows through when nothing is selected for it. For example, Present plus Active with
             // no mood flag gives every Present Active row in every mood.
-            var myWords = GetTenseList(options, words);
-            var voice = GetVoiceList(options, myWords);
-            var mood = GetMoodList(options, voice);
-
-            return mood.AsEnumerable();
+            var tense = GetTenseList(options, words);
+            var voice = GetVoiceList(options, tense);
+            return GetMoodList(options, voice).AsEnumerable();
         }
 
         public IEnumerable<InfinitiveParadigm> GetInfinitiveParadigm(VerbParadigmOptions options)
@@ -219,8 +214,7 @@ namespace ItsGreekToMe
             
             if (options.IsInfinitive)
             {
-                var tQuery = data.InfinitiveParadigm;
-                infinitives = (from i in tQuery select i).ToList();
+                infinitives = data.InfinitiveParadigm.ToList();
                 if (options.IsPresent)
                 {
                     words.AddRange(from p in infinitives  where p.Tense == "Present" select p);
@@ -247,8 +241,7 @@ namespace ItsGreekToMe
             // Returns an empty result before opening any connection when nouns are ignored.
             if(o.IgnoreNouns) return new List<NounDeclensions>().AsEnumerable();
             if (data == null || data.IsDisposed) data = new GreekVocab(Properties.Settings.Default.ConnectionString);
-            var tQuery = data.NounDeclensions;
-            var declensions = (from n in tQuery select n).ToList();
+            var declensions = data.NounDeclensions.ToList();
             var words = new List<NounDeclensions>();
             if (o.IncludeFirstDeclension)
             {
@@ -274,8 +267,7 @@ namespace ItsGreekToMe
         {
             if (part.IgnoreParticiples) return new List<ParticipleParadigm>().AsEnumerable();
             if (data == null || data.IsDisposed) data = new GreekVocab(Properties.Settings.Default.ConnectionString);
-            var tQuery = data.ParticipleParadigm;
-            var particples = (from p in tQuery select p).ToList();
+            var particples = data.ParticipleParadigm.ToList();
             var words = new List<ParticipleParadigm>();
             if (part.IsActive)
             {
@@ -376,8 +368,7 @@ namespace ItsGreekToMe
         private List<IParsingOutput> GetNounParsings(NounParadigmOptions nounOptions)
         {
             var parsings = new List<IParsingOutput>();
-            var tQuery = data.NounParsing;
-            var allParsings = (from p in tQuery select p).ToList();
+            var allParsings = data.NounParsing.ToList();
             if (nounOptions.IncludeFirstDeclension)
             {
                 parsings.AddRange(GetNounParsingsForDeclension(allParsings, 1));
@@ -504,12 +495,10 @@ namespace ItsGreekToMe
         /// </summary>
         private List<VerbParsing> GetVerbParsings(VerbParadigmOptions verbOptions)
         {
-            var tQuery = data.VerbParsing;
-            var verbParsings = (from p in tQuery select p).ToList();
+            var verbParsings = data.VerbParsing.ToList();
             var tense = GetTenseList(verbOptions, verbParsings);
             var voice = GetVoiceList(verbOptions, tense);
-            var mood = GetMoodList(verbOptions, voice);
-            return mood;
+            return GetMoodList(verbOptions, voice);
         }
 
         private List<VerbParsing> GetMoodList(VerbParadigmOptions verbOptions, 

@@ -12,9 +12,7 @@ namespace ItsGreekToMe
         {
             // ScrambleList empties the list passed in. Callers that keep their own reference to l
             // will find it empty after construction.
-            List<T> shuffledList = ScrambleList(l);
-
-            this.AddRange(shuffledList);
+            this.AddRange(ScrambleList(l));
         }
 
         private List<T> ScrambleList(List<T> l)

@@ -52,12 +52,10 @@ namespace ItsGreekToMe.Paradigms
             // There is one row per person, always in first, second, third order. Each row holds
             // the singular and plural forms side by side, so a verb table always has exactly three
             // rows.
-            var q = from f in new List<ParadigmOutputFormat> {    new ParadigmOutputFormat { WordCase = "First Person", Singular = this.FirstPersonSingular, Plural = this.FirstPersonPlural },
+            return from f in new List<ParadigmOutputFormat> {    new ParadigmOutputFormat { WordCase = "First Person", Singular = this.FirstPersonSingular, Plural = this.FirstPersonPlural },
                     new ParadigmOutputFormat { WordCase = "Second Person", Singular = this.SecondPersonSingular, Plural = this.SecondPersonPlural },
                     new ParadigmOutputFormat { WordCase = "Third Person", Singular = this.ThirdPersonSingular, Plural = this.ThirdPersonPlural }}
                     select f;
-			
-			return q;
 		}
 
 		/// <summary>
