@@ -236,56 +236,56 @@ namespace ItsGreekToMe
             return words;
         }
 
-        public IEnumerable<NounDeclensions> GetDeclensions(NounParadigmOptions o)
+        public IEnumerable<NounDeclensions> GetDeclensions(NounParadigmOptions options)
         {
             // Returns an empty result before opening any connection when nouns are ignored.
-            if(o.IgnoreNouns) return new List<NounDeclensions>().AsEnumerable();
+            if(options.IgnoreNouns) return new List<NounDeclensions>().AsEnumerable();
             if (data == null || data.IsDisposed) data = new GreekVocab(Properties.Settings.Default.ConnectionString);
             var declensions = data.NounDeclensions.ToList();
             var words = new List<NounDeclensions>();
-            if (o.IncludeFirstDeclension)
+            if (options.IncludeFirstDeclension)
             {
                 words.AddRange(from n in declensions where n.DeclensionNumber == 1 select n);
             }
-            if (o.IncludeSecondDeclension)
+            if (options.IncludeSecondDeclension)
             {
                 words.AddRange(from n in declensions where n.DeclensionNumber == 2 select n);
             }
-            if (o.IncludeThirdDeclension)
+            if (options.IncludeThirdDeclension)
             {
                 words.AddRange(from n in declensions where n.DeclensionNumber == 3 select n);
             }
             // If no declension is selected, the whole table is returned.
-            if (!o.IsNounSpecified())
+            if (!options.IsNounSpecified())
             {
                 words.AddRange(declensions);
             }
             return words.AsEnumerable();
         }
 
-        public IEnumerable<ParticipleParadigm> GetParticiples(ParticpleParadigmOptions part)
+        public IEnumerable<ParticipleParadigm> GetParticiples(ParticpleParadigmOptions options)
         {
-            if (part.IgnoreParticiples) return new List<ParticipleParadigm>().AsEnumerable();
+            if (options.IgnoreParticiples) return new List<ParticipleParadigm>().AsEnumerable();
             if (data == null || data.IsDisposed) data = new GreekVocab(Properties.Settings.Default.ConnectionString);
-            var particples = data.ParticipleParadigm.ToList();
+            var participles = data.ParticipleParadigm.ToList();
             var words = new List<ParticipleParadigm>();
-            if (part.IsActive)
+            if (options.IsActive)
             {
                 // Participle paradigm voices use single-letter codes, not the full words used in
                 // ParticipleParsing.
-                words.AddRange(from p in particples where p.Voice == "A" select p);
+                words.AddRange(from p in participles where p.Voice == "A" select p);
             }
-            if (part.IsPassive)
+            if (options.IsPassive)
             {
-                words.AddRange(from p in particples where p.Voice == "P" select p);
+                words.AddRange(from p in participles where p.Voice == "P" select p);
             }
-            if (part.IsMiddle)
+            if (options.IsMiddle)
             {
-                words.AddRange(from p in particples where p.Voice == "M" select p);
+                words.AddRange(from p in participles where p.Voice == "M" select p);
             }
-            if (!part.ParticplesSpecified())
+            if (!options.ParticplesSpecified())
             {
-                words.AddRange(particples);
+                words.AddRange(participles);
             }
 
             return words.AsEnumerable();
